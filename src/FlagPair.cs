@@ -1,0 +1,8 @@
+/// <summary>
+/// Two independent boolean flags.
+/// </summary>
+internal struct FlagPair
+{
+    public bool IsFirst;
+    public bool IsSecond;
+}

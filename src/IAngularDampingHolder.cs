@@ -1,0 +1,7 @@
+/// <summary>
+/// Read-only angular damping value.
+/// </summary>
+internal interface IAngularDampingHolder
+{
+    float angularDamping { get; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Accepts a single bool value.
+/// </summary>
+internal interface IBoolSetter
+{
+    void SetValue(bool value);
+}

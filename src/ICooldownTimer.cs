@@ -1,0 +1,8 @@
+internal interface ICooldownTimer
+{
+    /// <summary>
+    /// Cooldown value as a float getter and setter.
+    /// </summary>
+    float GetCooldown();
+    void SetCooldown(float cooldown);
+}

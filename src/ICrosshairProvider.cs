@@ -1,0 +1,7 @@
+internal interface ICrosshairProvider
+{
+	/// <summary>
+	/// Reports the crosshair type; callers cannot change it here.
+	/// </summary>
+	Simulation.Hardware.Weapons.CrosshairType GetCrosshairType();
+}

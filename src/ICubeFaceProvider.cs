@@ -1,0 +1,9 @@
+/// <summary>
+/// Returns three CubeFace values.
+/// </summary>
+internal interface ICubeFaceProvider
+{
+    CubeFace GetFirstFace();
+    CubeFace GetSecondFace();
+    CubeFace GetThirdFace();
+}

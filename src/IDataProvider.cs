@@ -1,0 +1,7 @@
+internal interface IDataProvider
+{
+	/// <summary>
+	/// A single getter that returns the MeshSource.
+	/// </summary>
+	MeshSource GetData();
+}

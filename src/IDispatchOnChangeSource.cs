@@ -1,0 +1,9 @@
+using Svelto.ECS;
+
+/// <summary>
+/// Returns a bool DispatchOnChange.
+/// </summary>
+internal interface IDispatchOnChangeSource
+{
+    DispatchOnChange<bool> GetDispatchOnChange();
+}

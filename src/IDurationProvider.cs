@@ -1,0 +1,7 @@
+internal interface IDurationProvider
+{
+    /// <summary>
+    /// Remaining time as a float.
+    /// </summary>
+    float GetTimeLeft();
+}

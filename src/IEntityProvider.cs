@@ -1,0 +1,7 @@
+/// <summary>
+/// Returns the CameraRig entity.
+/// </summary>
+internal interface IEntityProvider
+{
+    CameraRig GetEntity();
+}

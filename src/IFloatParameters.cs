@@ -1,0 +1,14 @@
+/// <summary>
+/// Four independent float slots, each with a getter and setter.
+/// </summary>
+internal interface IFloatParameters
+{
+    float GetFirstValue();
+    void SetFirstValue(float value);
+    float GetSecondValue();
+    void SetSecondValue(float value);
+    float GetThirdValue();
+    void SetThirdValue(float value);
+    float GetFourthValue();
+    void SetFourthValue(float value);
+}

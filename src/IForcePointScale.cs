@@ -1,0 +1,10 @@
+internal interface IForcePointScale
+{
+	/// <summary>
+	/// Getter only; consumers can read the scale but cannot change it.
+	/// </summary>
+	float forcePointScale
+	{
+		get;
+	}
+}

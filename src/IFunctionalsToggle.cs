@@ -1,0 +1,7 @@
+/// <summary>
+/// Enables or disables functionals with a single bool.
+/// </summary>
+internal interface IFunctionalsToggle
+{
+    void SetFunctionalsEnabled(bool enabled);
+}

@@ -1,0 +1,7 @@
+internal interface IHandler
+{
+	/// <summary>
+	/// A single entry point; each call receives one hc message.
+	/// </summary>
+	void Handle(hc message);
+}

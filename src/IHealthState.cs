@@ -1,0 +1,9 @@
+/// <summary>
+/// Read-only health snapshot: current value, invulnerability and stun flags.
+/// </summary>
+internal interface IHealthState
+{
+    int GetCurrentHealth();
+    bool IsInvulnerable();
+    bool IsStunned();
+}

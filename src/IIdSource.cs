@@ -1,0 +1,7 @@
+/// <summary>
+/// Read-only int identifier supplied by the implementer.
+/// </summary>
+internal interface IIdSource
+{
+    int GetId();
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// Level and maximum level are separate setters, with no getter to read either back.
+/// </summary>
+internal interface IIntLevelSetter
+{
+  void SetLevel(int level);
+
+  void SetMaxLevel(int maxLevel);
+}

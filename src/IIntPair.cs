@@ -1,0 +1,8 @@
+/// <summary>
+/// Read-only pair of ints.
+/// </summary>
+internal interface IIntPair
+{
+    int GetFirstInt();
+    int GetSecondInt();
+}

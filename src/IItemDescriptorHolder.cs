@@ -1,0 +1,7 @@
+/// <summary>
+/// Read-only access to an ItemDescriptor.
+/// </summary>
+internal interface IItemDescriptorHolder
+{
+    ItemDescriptor itemDescriptor { get; }
+}

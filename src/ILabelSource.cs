@@ -1,0 +1,7 @@
+internal interface ILabelSource
+{
+    /// <summary>
+    /// Returns the text shown by a label.
+    /// </summary>
+    string GetLabelText();
+}

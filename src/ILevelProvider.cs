@@ -1,0 +1,7 @@
+internal interface ILevelProvider
+{
+    /// <summary>
+    /// Read-only integer level.
+    /// </summary>
+    int level { get; }
+}

@@ -1,0 +1,7 @@
+internal interface IMountModeProvider
+{
+	/// <summary>
+	/// Reports the weapon mount mode; callers cannot change it here.
+	/// </summary>
+	Simulation.Hardware.Weapons.MountMode GetMountMode();
+}

@@ -1,0 +1,8 @@
+internal interface IPauseState
+{
+    /// <summary>
+    /// Paused flag with getter and setter.
+    /// </summary>
+    bool IsPaused();
+    void SetPaused(bool paused);
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Provides the ground probe result used as the physics source.
+/// </summary>
+internal interface IPhysicsSource
+{
+    GroundProbeResult GetPhysicsSource();
+}

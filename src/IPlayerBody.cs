@@ -1,0 +1,9 @@
+/// <summary>
+/// Pairs a Unity Rigidbody with an int player id.
+/// </summary>
+internal interface IPlayerBody
+{
+  UnityEngine.Rigidbody GetRigidbody();
+
+  int GetPlayerId();
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+/// <summary>
+/// Returns a prefab and a label from separate calls.
+/// </summary>
+internal interface IPrefabInfo
+{
+  GameObject GetPrefab();
+
+  string GetLabel();
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+/// <summary>
+/// Exposes two prefab variants plus a name for the prefab.
+/// </summary>
+internal interface IPrefabProvider
+{
+    GameObject GetPrimaryPrefab();
+    GameObject GetSecondaryPrefab();
+    string GetPrefabName();
+}

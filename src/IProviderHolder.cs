@@ -1,0 +1,7 @@
+/// <summary>
+/// Returns a czz; nothing else is exposed.
+/// </summary>
+internal interface IProviderHolder
+{
+  czz GetProvider();
+}

@@ -1,0 +1,7 @@
+internal interface IRadarSettings
+{
+    /// <summary>
+    /// Radar duration, readable and writable.
+    /// </summary>
+    float radarDuration { get; set; }
+}

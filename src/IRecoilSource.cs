@@ -1,0 +1,7 @@
+/// <summary>
+/// Read-only recoil force.
+/// </summary>
+internal interface IRecoilSource
+{
+    float recoilForce { get; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Read-only RotorSettings data.
+/// </summary>
+internal interface IRotorDataHolder
+{
+    RotorSettings rotorData { get; }
+}

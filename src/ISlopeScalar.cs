@@ -1,0 +1,7 @@
+/// <summary>
+/// Writable current slope scalar.
+/// </summary>
+internal interface ISlopeScalar
+{
+    float currentSlopeScalar { get; set; }
+}

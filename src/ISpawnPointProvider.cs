@@ -1,0 +1,9 @@
+/// <summary>
+/// Spawn points come as an array together with their SpawnPointsType.
+/// </summary>
+internal interface ISpawnPointProvider
+{
+  SpawningPoint[] GetSpawningPoints();
+
+  SpawnPoints.SpawnPointsType GetSpawnPointsType();
+}

@@ -1,0 +1,8 @@
+internal interface IStartStopActions
+{
+    /// <summary>
+    /// Start and stop actions with no arguments.
+    /// </summary>
+    void Start();
+    void Stop();
+}

@@ -1,0 +1,7 @@
+internal interface IStateProvider
+{
+    /// <summary>
+    /// Returns the current MeshSource.
+    /// </summary>
+    MeshSource GetState();
+}

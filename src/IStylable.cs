@@ -1,0 +1,7 @@
+internal interface IStylable
+{
+	/// <summary>
+	/// Applies a PopupState as the style.
+	/// </summary>
+	void SetStyle(PopupState style);
+}

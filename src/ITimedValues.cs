@@ -1,0 +1,9 @@
+/// <summary>
+/// Read-only time, count and duration.
+/// </summary>
+internal interface ITimedValues
+{
+    float GetTime();
+    int GetCount();
+    float GetDuration();
+}

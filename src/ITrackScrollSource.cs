@@ -1,0 +1,9 @@
+using Simulation;
+
+/// <summary>
+/// Read-only TrackScrollItem.
+/// </summary>
+internal interface ITrackScrollSource
+{
+    TrackScrollItem trackScroll { get; }
+}

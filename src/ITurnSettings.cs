@@ -1,0 +1,7 @@
+internal interface ITurnSettings
+{
+    /// <summary>
+    /// Acceleration applied when turning, read-only for consumers.
+    /// </summary>
+    float turnAcceleration { get; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Read-only wheel scroll scale.
+/// </summary>
+internal interface IWheelScrollSource
+{
+    float wheelScrollScale { get; }
+}

@@ -1,0 +1,17 @@
+internal abstract class ServiceCommand : AnswerableServiceRequest {
+    public ServiceCommand(string name, string target, int id) : base(name, target, id) {
+    }
+    protected override short GetPriority() {
+        return 9;
+    }
+    protected override byte GetChannel() {
+        return 0;
+    }
+    public override void Execute() {
+        // Deferred: wraps this command in a request and queues it on the shared service.
+        ServiceLocator.GetInstance().Enqueue(new ExecuteRequest(this));
+    }
+    protected void ReleaseResources() {
+		ServiceLocator.GetInstance().Release();
+	}
+}

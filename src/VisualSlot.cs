@@ -1,0 +1,10 @@
+using UnityEngine;
+
+/// <summary>
+/// Pairs an anchor transform with a material.
+/// </summary>
+internal struct VisualSlot
+{
+    public Transform Anchor;
+    public Material Shade;
+}

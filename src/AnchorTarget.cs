@@ -1,5 +1,3 @@
-using Robocraft.GUI;
-
 /// <summary>
 /// Show, Hide and message handling; the name can be set after creation.
 /// </summary>

@@ -14,13 +14,13 @@ abstract class AnswerableRequest<T> : PhotonRequestBase, IAnswerOnComplete<T>
 
     public IServiceAnswer<T> GetAnswer()
     {
-        // Yields null when afin holds no IServiceAnswer<T>, which skips the success callback.
-        return afin as IServiceAnswer<T>;
+        // Yields null when answer holds no IServiceAnswer<T>, which skips the success callback.
+        return answer as IServiceAnswer<T>;
     }
 
     public IServiceRequest SetAnswer(IServiceAnswer<T> newanswer)
     {
-        this.afin = newanswer;
+        this.answer = newanswer;
 
         return this;
     }
@@ -33,11 +33,11 @@ abstract class AnswerableRequest<T> : PhotonRequestBase, IAnswerOnComplete<T>
         {
             result = ReadAnswer(response);
             // Runs only after ReadAnswer succeeds, so a mapping failure skips it.
-            __n3f28d450671ccbd533f215e4();
+            CompletedRequest();
         }
         catch (Exception e)
         {
-            __ne94ecbf7bf185a677bcab43b(e);
+            SerializationException(e);
             // Returning here keeps succeed from being called when result was never assigned.
             return;
         }

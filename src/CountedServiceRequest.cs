@@ -11,7 +11,7 @@ internal sealed class CountedServiceRequest : ServiceRequestBase
     {
         if (index == 0)
         {
-            if ((object)abbz == null)
+            if ((object)abby == null)
             {
                 return 0;
             }

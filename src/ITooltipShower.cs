@@ -1,5 +1,3 @@
-using Robocraft.GUI.Iteration2;
-
 /// <summary>
 /// Extends ITooltipProvider with a show call taking widget, data and area.
 /// </summary>

@@ -1,4 +1,3 @@
-using Robocraft.GUI;
 using UnityEngine;
 
 internal interface IViewFactory

@@ -1,0 +1,6 @@
+internal class AltitudeLimits
+{
+    internal class Altitude
+    {
+    }
+}

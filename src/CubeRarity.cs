@@ -1,0 +1,6 @@
+namespace Loot
+{
+    internal class CubeRarity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+internal class GenericTooltipArea
+{
+    internal class eue
+    {
+    }
+}

@@ -1,0 +1,25 @@
+internal enum ItemCategory
+{
+    Chaingun,
+    Seeker,
+    TeslaRam,
+    LaserCannon,
+    RailGun,
+    RocketLauncher,
+    PlasmaCannon,
+    Ion,
+    Aeroflak,
+    RotorBlade,
+    MechLeg,
+    InsectLeg,
+    Wing,
+    Wheel,
+    TankTrack,
+    HoverBlade,
+    DiscShieldModule,
+    CloakModule,
+    EmpModule,
+    TeleportModule,
+    EnergyModule,
+    RadarModule
+}

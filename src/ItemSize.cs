@@ -1,0 +1,6 @@
+internal enum ItemSize
+{
+    Small,
+    Medium,
+    Large
+}

@@ -1,0 +1,6 @@
+namespace Battle
+{
+    internal class LobbyPlayerListView
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace RCNetwork.Events
+{
+    internal class NetworkEvent
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Mothership.GUI.Party
+{
+    internal class PartyInvitationDialogView
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Simulation.SinglePlayer
+{
+    internal class PathNode
+    {
+    }
+}

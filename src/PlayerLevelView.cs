@@ -1,0 +1,6 @@
+namespace Mothership.GUI
+{
+    internal class PlayerLevelView
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Simulation.Hardware.Movement.Rotors
+{
+    internal class RotorGraphics
+    {
+    }
+}

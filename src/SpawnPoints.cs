@@ -1,0 +1,6 @@
+internal class SpawnPoints
+{
+    internal class SpawnPointsType
+    {
+    }
+}

@@ -1,0 +1,3 @@
+internal class io<T1, T2>
+{
+}

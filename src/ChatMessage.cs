@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using System.Text;
 using UnityEngine;
 
@@ -10,12 +9,10 @@ internal sealed class ChatMessage : ChatComponent
     public ChatMessage(string text) : base(text, null)
     {
     }
-    [SpecialName]
     public override bool IsSpecial()
     {
         return false;
     }
-    [SpecialName]
     public override bool IsLocked()
     {
         return false;

@@ -17,7 +17,7 @@ internal sealed class ColouredMessage : ChatComponent {
     /// </summary>
     public override string ToString() {
         System.Text.StringBuilder builder = new System.Text.StringBuilder();
-        builder.Append(ChatColours.arjp((ChatColours.epv)1));
+        builder.Append(ChatColours.arjp(ChatColours.epv.Highlight));
         builder.Append(advm());
         return builder.ToString();
     }

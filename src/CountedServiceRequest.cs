@@ -11,7 +11,7 @@ internal sealed class CountedServiceRequest : ServiceRequestBase
     {
         if (index == 0)
         {
-            if ((object)abby == null)
+            if (abby == null)
             {
                 return 0;
             }

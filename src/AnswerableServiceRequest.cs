@@ -1,6 +1,6 @@
 internal abstract class AnswerableServiceRequest : PhotonRequestBase, Svelto.ServiceLayer.IAnswerOnComplete
 {
-    public AnswerableServiceRequest(string name, string target, int value) : base(name, target, value)
+    public AnswerableServiceRequest(string name, string operation, int timeout) : base(name, operation, timeout)
     {
     }
 
@@ -31,7 +31,7 @@ internal abstract class AnswerableServiceRequest : PhotonRequestBase, Svelto.Ser
         catch (System.Exception e)
         {
             m_blackScreenCustomComponent.reasonID = ConnectionFailReason.STR_REASON_CODE_DATA_CORRUPTED;
-            m_blackScreenCustomComponent.SetAlternativeBehaviour(new System.Action(UnityEngine.Application.Quit), "OnSpecialRequest(-1219291976)");
+            m_blackScreenCustomComponent.SetAlternativeBehaviour(UnityEngine.Application.Quit, "OnSpecialRequest(-1219291976)");
             SerializationException(e);
             // Returning keeps a failed response from reaching the success callback.
             return;

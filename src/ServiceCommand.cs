@@ -1,5 +1,5 @@
 internal abstract class ServiceCommand : AnswerableServiceRequest {
-    public ServiceCommand(string name, string target, int id) : base(name, target, id) {
+    public ServiceCommand(string name, string operation, int timeout) : base(name, operation, timeout) {
     }
     protected override short GetPriority() {
         return 9;
